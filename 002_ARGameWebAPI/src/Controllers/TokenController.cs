@@ -1,0 +1,41 @@
+using ARGame.Application.Dto.Token;
+using ARGame.Application.Shared.Authorization;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using System;
+using System.Threading.Tasks;
+
+namespace ARGame.WebAPI.Controllers
+{
+    [Route("/api/[controller]")]
+    [ApiController]
+    public class TokenController : ControllerBase
+    {
+        private readonly IAPIAppServise _logginAppService;
+        public TokenController(IAPIAppServise logginAppService)
+        {
+            _logginAppService = logginAppService;
+        }
+
+
+        /// <summary>
+        /// 獲取API token
+        /// </summary>
+        /// <param name="dto"></param>
+        /// <returns></returns>
+        /// <exception cref="Exception"></exception>
+        [HttpPost]
+        public async Task<TokenOutputDto> Post(TokenInputDto dto)
+        {
+            if (string.IsNullOrEmpty(dto.Phone))
+            {
+                throw new Exception("帳號不可為空");
+            }
+
+            var resultDto = new TokenOutputDto();
+            resultDto.token = await _logginAppService.getToken(dto);
+
+            return resultDto;
+        }
+    }
+}
