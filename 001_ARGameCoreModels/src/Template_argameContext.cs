@@ -316,4 +316,37 @@ public partial class template_argameContext : DbContext
     public virtual DbSet<webjob> webjobs { get; set; }
 
     public virtual DbSet<winton> wintons { get; set; }
+
+    protected override void OnModelCreating(ModelBuilder modelBuilder)
+    {
+        modelBuilder.Entity<DevicePlayType>().HasKey(e => e.DeviceType);
+        modelBuilder.Entity<EMPL>().HasKey(e => e.empl_id);
+        modelBuilder.Entity<GetAPI>().HasKey(e => e.ApiCode);
+        modelBuilder.Entity<Group>().HasKey(e => new { e.Gid, e.Did });
+        modelBuilder.Entity<Group_Empl>().HasNoKey();
+        modelBuilder.Entity<Group_Head>().HasKey(e => e.Gid);
+        modelBuilder.Entity<Logisticstype_paymenttype>().HasKey(e => new { e.Logisticstype_id, e.paymennttype_id });
+        modelBuilder.Entity<Meal_list>().HasNoKey();
+        modelBuilder.Entity<NewsletterLog>().HasNoKey();
+        modelBuilder.Entity<ThirdPartyKeypair>().HasKey(e => e.ThirdPartyID);
+        modelBuilder.Entity<formRelation>().HasKey(e => new { e.f_id, e.sub_id });
+        modelBuilder.Entity<limit>().HasNoKey();
+        modelBuilder.Entity<member_product>().HasKey(e => new { e.prod_id, e.member_id });
+        modelBuilder.Entity<menu_prod>().HasKey(e => new { e.menu_id, e.prod_au_id });
+        modelBuilder.Entity<order>().HasKey(e => new { e.order_no, e.ser_no });
+        modelBuilder.Entity<orders_Logistic>().HasKey(e => new { e.order_no, e.ser_no });
+        modelBuilder.Entity<orders_Logistics_Log>().HasNoKey();
+        modelBuilder.Entity<orders_cash>().HasKey(e => e.order_no);
+        modelBuilder.Entity<orders_detail>().HasKey(e => new { e.order_no, e.orders_ser_no, e.ser_no });
+        modelBuilder.Entity<orders_easycard>().HasKey(e => new { e.order_no, e.ser_no });
+        modelBuilder.Entity<packageLink>().HasKey(e => new { e.settingID, e.packageID });
+        modelBuilder.Entity<virtual_prod>().HasKey(e => e.prod_id);
+        modelBuilder.Entity<webjob>().HasKey(e => e.job_id);
+        modelBuilder.Entity<winton>().HasNoKey();
+
+        modelBuilder.Entity<ARGameCompleteTask>()
+            .HasOne<Cust>()
+            .WithMany(e => e.ARGameCompleteTasks)
+            .HasForeignKey(e => e.mem_id);
+    }
 }

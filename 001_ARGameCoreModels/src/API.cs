@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class API
+    {
+        public int id { get; set; }
+    }
+}

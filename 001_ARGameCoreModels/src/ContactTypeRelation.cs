@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class ContactTypeRelation
+    {
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class POSSetting
+    {
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class bookingTime
+    {
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class contactValue
+    {
+        public int id { get; set; }
+    }
+}

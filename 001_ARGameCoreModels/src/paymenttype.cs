@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class paymenttype
+    {
+        public int id { get; set; }
+    }
+}

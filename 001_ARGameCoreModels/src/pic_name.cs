@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class pic_name
+    {
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class prod_author
+    {
+        public int id { get; set; }
+    }
+}

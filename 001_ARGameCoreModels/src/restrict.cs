@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class restrict
+    {
+        public int id { get; set; }
+    }
+}

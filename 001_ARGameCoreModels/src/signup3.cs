@@ -1,0 +1,7 @@
+namespace ARGame.Core.Models
+{
+    public class signup3
+    {
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ARGame.Application.Shared.Common
+{
+    public interface ILogCommon
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ARGame.Application.Shared.Common;
+
+namespace ARGame.Application.Common
+{
+    public class LogCommon : ILogCommon
+    {
+    }
+}
