@@ -2,6 +2,7 @@ using ARGame.Core.Models;
 using System;
 using System.Linq;
 using System.Net.Http.Json;
+using System.Text.Json;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -23,7 +24,7 @@ namespace ARGame.Tests
                 new menu_sub { id = 2, authors_id = 66, title = "Hidden", disp_opt = "N", PositionX = 0, PositionY = 0 },
                 new menu_sub { id = 3, authors_id = 12, title = "Other", disp_opt = "Y", PositionX = 0, PositionY = 0 });
 
-            var list = (await _api.CreateClient().GetFromJsonAsync<System.Text.Json.JsonElement>("/api/Location")).GetProperty("list");
+            var list = (await _api.CreateClient().GetFromJsonAsync<JsonElement>("/api/Location")).GetProperty("list");
 
             Assert.Equal(new[] { 1, 4 }, list.EnumerateArray().Select(l => l.GetProperty("id").GetInt32()).OrderBy(i => i));
             var park = list.EnumerateArray().First(l => l.GetProperty("id").GetInt32() == 1);
