@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.Json;
 using System.Threading.Tasks;
@@ -50,19 +51,24 @@ namespace ARGame.Tests
 
         public void Seed(params object[] rows) => Db(db => { db.AddRange(rows); return 0; });
 
-        public Task<HttpResponseMessage> Send(string url, object body = null) => CreateClient().PostAsJsonAsync(url, body);
-
-        public async Task<JsonElement> Post(string url, object body = null)
+        public Task<HttpResponseMessage> Send(string url, object body = null, string token = null)
         {
-            var response = await Send(url, body);
+            var client = CreateClient();
+            client.DefaultRequestHeaders.Authorization = token == null ? null : new AuthenticationHeaderValue("Bearer", token);
+            return client.PostAsJsonAsync(url, body);
+        }
+
+        public async Task<JsonElement> Post(string url, object body = null, string token = null)
+        {
+            var response = await Send(url, body, token);
             var text = await response.Content.ReadAsStringAsync();
             Assert.True(response.IsSuccessStatusCode, text);
             return JsonDocument.Parse(text).RootElement;
         }
 
-        public async Task Fails(string url, object body, string message)
+        public async Task Fails(string url, object body, string message, string token = null)
         {
-            var response = await Send(url, body);
+            var response = await Send(url, body, token);
             Assert.Equal(500, (int)response.StatusCode);
             Assert.Contains(message, await response.Content.ReadAsStringAsync());
         }

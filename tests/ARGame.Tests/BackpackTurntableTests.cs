@@ -1,4 +1,6 @@
+using ARGame.Core.Helpers;
 using ARGame.Core.Models;
+using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,12 +31,16 @@ namespace ARGame.Tests
             Assert.Equal(new[] { 1, 2, 3 }, all.EnumerateArray().Select(c => c.GetProperty("id").GetInt32()).OrderBy(i => i));
             Assert.Contains(all.EnumerateArray(), c => c.GetProperty("imageUrl").GetString() == "http://127.0.0.1:5000/upload/l.png");
 
+            var token = (await _api.Post("/api/Token", new { Phone = "u1" })).GetProperty("token").GetString();
             var won = new List<int>();
             for (var i = 0; i < 30; i++)
             {
-                won.Add((await _api.Post("/api/Turntable/TurntableReward?userid=u1")).GetProperty("id").GetInt32());
+                won.Add((await _api.Post("/api/Turntable/TurntableReward?userid=u1", null, token)).GetProperty("id").GetInt32());
             }
-            await _api.Fails("/api/Turntable/TurntableReward?userid=nobody", null, "帳號不存在");
+            Assert.Equal(401, (int)(await _api.Send("/api/Turntable/TurntableReward?userid=u1")).StatusCode);
+            Assert.Equal(403, (int)(await _api.Send("/api/Turntable/TurntableReward?userid=u2", null, token)).StatusCode);
+            var nobody = _api.Services.GetRequiredService<JwtHelpers>().GenerateToken("nobody");
+            await _api.Fails("/api/Turntable/TurntableReward?userid=nobody", null, "帳號不存在", nobody);
 
             Assert.True(won.Distinct().Count() > 1);
             var held = _api.Db(db => db.Backpacks.Where(b => b.mem_id == "u1").ToDictionary(b => b.card_id, b => b.qty));

@@ -19,7 +19,7 @@ namespace ARGame.Tests
         {
             _api.Seed(
                 new menu_sub { id = 1, authors_id = 66, title = "Park", cont = "<p>Big <b>park</b></p>", over_img = "icon.png", banner_img = "banner.png", disp_opt = "Y", PositionX = 121.5, PositionY = 25 },
-                new menu_sub { id = 4, authors_id = 66, title = "Museum", disp_opt = "Y", PositionX = 1, PositionY = 2 },
+                new menu_sub { id = 4, authors_id = 66, title = "Museum", disp_opt = "Y" },
                 new menu_sub { id = 69, authors_id = 66, title = "Newbie", disp_opt = "Y", PositionX = 0, PositionY = 0 },
                 new menu_sub { id = 2, authors_id = 66, title = "Hidden", disp_opt = "N", PositionX = 0, PositionY = 0 },
                 new menu_sub { id = 3, authors_id = 12, title = "Other", disp_opt = "Y", PositionX = 0, PositionY = 0 });
@@ -35,6 +35,7 @@ namespace ARGame.Tests
             var museum = list.EnumerateArray().First(l => l.GetProperty("id").GetInt32() == 4);
             Assert.Equal("", museum.GetProperty("icon").GetString());
             Assert.Equal("", museum.GetProperty("describe").GetString());
+            Assert.Equal((0, 0), (museum.GetProperty("x").GetDouble(), museum.GetProperty("y").GetDouble()));
         }
 
         [Fact]

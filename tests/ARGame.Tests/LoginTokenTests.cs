@@ -38,6 +38,7 @@ namespace ARGame.Tests
 
             var jwt = (await _api.Post("/api/Token", new { Phone = "0912000222" })).GetProperty("token").GetString();
             await _api.Fails("/api/Token", new { Phone = "0900000000" }, "帳號不存在");
+            Assert.Equal(400, (int)(await _api.Send("/api/Token", new { Phone = "" })).StatusCode);
 
             var config = _api.Services.GetRequiredService<IConfiguration>();
             new JwtSecurityTokenHandler().ValidateToken(jwt, new TokenValidationParameters
@@ -47,6 +48,7 @@ namespace ARGame.Tests
                 IssuerSigningKey = new SymmetricSecurityKey(Encoding.UTF8.GetBytes(config["JwtSettings:SignKey"]))
             }, out var validated);
             Assert.Equal("0912000222", ((JwtSecurityToken)validated).Subject);
+            Assert.DoesNotContain(((JwtSecurityToken)validated).Claims, c => c.Type == "roles" && c.Value == "Admin");
             var row = _api.Db(db => db.tokens.Single());
             Assert.Equal(("0912000222", jwt), (row.ManagerID, row.JWToken));
             Assert.False(string.IsNullOrEmpty(row.start_time) || string.IsNullOrEmpty(row.end_time));

@@ -40,7 +40,7 @@ namespace ARGame.WebAPI.Controllers
             result.ForEach(o => 
             {
 
-                outputDto.list.Add(new LocationDto() { id = o.id, title = o.title, icon = string.IsNullOrEmpty(o.over_img) ? "" : _appsetting.URI + o.over_img, image = string.IsNullOrEmpty(o.banner_img) ? "" : _appsetting.URI + o.banner_img, describe = _stringCommon.RemoveHtmlTag(o.cont), x = o.PositionX.Value, y = o.PositionY.Value });
+                outputDto.list.Add(new LocationDto() { id = o.id, title = o.title, icon = string.IsNullOrEmpty(o.over_img) ? "" : _appsetting.URI + o.over_img, image = string.IsNullOrEmpty(o.banner_img) ? "" : _appsetting.URI + o.banner_img, describe = _stringCommon.RemoveHtmlTag(o.cont), x = o.PositionX ?? 0, y = o.PositionY ?? 0 });
 
             });
 

@@ -25,11 +25,11 @@ namespace ARGame.WebAPI.Controllers
         /// <returns></returns>
         /// <exception cref="Exception"></exception>
         [HttpPost]
-        public async Task<TokenOutputDto> Post(TokenInputDto dto)
+        public async Task<ActionResult<TokenOutputDto>> Post(TokenInputDto dto)
         {
             if (string.IsNullOrEmpty(dto.Phone))
             {
-                throw new Exception("帳號不可為空");
+                return BadRequest("帳號不可為空");
             }
 
             var resultDto = new TokenOutputDto();

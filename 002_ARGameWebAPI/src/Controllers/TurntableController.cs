@@ -1,5 +1,6 @@
 using ARGame.Application.Shared.Dto.Turntable;
 using ARGame.Application.Shared.Turntable;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using System;
 using System.Threading.Tasks;
@@ -37,8 +38,13 @@ namespace ARGame.WebAPI.Controllers
         /// <returns></returns>
         [Route("/api/[controller]/TurntableReward")]
         [HttpPost]
-        public async Task<GetTurntableRewardDto> TurntableReward(string userid)
+        [Authorize]
+        public async Task<ActionResult<GetTurntableRewardDto>> TurntableReward(string userid)
         {
+            if (userid != User.Identity.Name)
+            {
+                return Forbid();
+            }
 
             var outputDto = await _turntableApplicationService.turntableReward(userid);
 

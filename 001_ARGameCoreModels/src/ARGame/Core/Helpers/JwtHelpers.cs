@@ -29,7 +29,6 @@ namespace ARGame.Core.Helpers
             claims.Add(new Claim("jti", Guid.NewGuid().ToString()));
 
             // 可用 Roles 决定这个 Token 可存取的 Function
-            claims.Add(new Claim("roles", "Admin"));
             claims.Add(new Claim("roles", "Users"));
 
             var userClaimsIdentity = new ClaimsIdentity(claims);
