@@ -11,10 +11,10 @@ namespace ARGame.WebAPI.Controllers
     [ApiController]
     public class TokenController : ControllerBase
     {
-        private readonly IAPIAppServise _logginAppService;
-        public TokenController(IAPIAppServise logginAppService)
+        private readonly IAPIAppServise _apiAppService;
+        public TokenController(IAPIAppServise apiAppService)
         {
-            _logginAppService = logginAppService;
+            _apiAppService = apiAppService;
         }
 
 
@@ -33,7 +33,7 @@ namespace ARGame.WebAPI.Controllers
             }
 
             var resultDto = new TokenOutputDto();
-            resultDto.token = await _logginAppService.getToken(dto);
+            resultDto.token = await _apiAppService.getToken(dto);
 
             return resultDto;
         }
